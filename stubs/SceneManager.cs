@@ -1,0 +1,7 @@
+// Stand-in for the Unity engine's scene manager.
+namespace UnityEngine.SceneManagement;
+
+public static class SceneManager {
+    public static string loadedScene;
+    public static void LoadScene(string sceneName) { loadedScene = sceneName; }
+}
